@@ -24,10 +24,11 @@ namespace Ixtevo.Objectif.Components.DocumentComposerComponent.DorraTra
                 xpsStream.Seek(0, SeekOrigin.Begin);
             
             LoadOptions loadOptions = new XpsLoadOptions();
-            var pdfDocument = new Document(xpsStream, loadOptions);
+            using var pdfDocument = new Document(xpsStream, loadOptions);
             // The caller owns and disposes the returned stream.
             var pdfStream = new MemoryStream();
             pdfDocument.Save(pdfStream, SaveFormat.Pdf);
+            pdfStream.Seek(0, SeekOrigin.Begin);
 
             return pdfStream;
         }

@@ -20,7 +20,7 @@ namespace Aspose.Pdf
 
     public enum SaveFormat { Pdf }
 
-    public class Document
+    public class Document : IDisposable
     {
         private readonly string xpsPath = Path.GetTempFileName();
 
@@ -42,5 +42,7 @@ namespace Aspose.Pdf
             using (var file = File.OpenRead(pdfPath))
                 file.CopyTo(outputStream);
         }
+
+        public void Dispose() => File.Delete(xpsPath);
     }
 }
